@@ -67,6 +67,84 @@ namespace Interop.Office.Core
 			{
 				return 0;
 			}
+			// Indexes 0 to 13 pick the symbol. Any other index keeps the previous
+			// strGeoSymbol.
+			switch (g6.selIndex)
+			{
+				case 0:
+				{
+					strGeoSymbol = "<IGTOL-STRAIGHT>";
+				}
+					break;
+				case 1:
+				{
+					strGeoSymbol = "<IGTOL-FLAT>";
+				}
+					break;
+				case 2:
+				{
+					strGeoSymbol = "<IGTOL-CIRC>";
+				}
+					break;
+				case 3:
+				{
+					strGeoSymbol = "<IGTOL-CYL>";
+				}
+					break;
+				case 4:
+				{
+					strGeoSymbol = "<IGTOL-LPROF>";
+				}
+					break;
+				case 5:
+				{
+					strGeoSymbol = "<IGTOL-SPROF>";
+				}
+					break;
+				case 6:
+				{
+					strGeoSymbol = "<IGTOL-PARA>";
+				}
+					break;
+				case 7:
+				{
+					strGeoSymbol = "<IGTOL-PERP>";
+				}
+					break;
+				case 8:
+				{
+					strGeoSymbol = "<IGTOL-ANGULAR>";
+				}
+					break;
+				case 9:
+				{
+					strGeoSymbol = "<IGTOL-POSI>";
+				}
+					break;
+				case 10:
+				{
+					strGeoSymbol = "<IGTOL-CONC>";
+				}
+					break;
+				case 11:
+				{
+					strGeoSymbol = "<IGTOL-SYMMETRY>";
+				}
+					break;
+				case 12:
+				{
+					strGeoSymbol = "<IGTOL-SRUN>";
+				}
+					break;
+				case 13:
+				{
+					strGeoSymbol = "<IGTOL-TRUN>";
+				}
+					break;
+				default:
+					break;
+			}
+
 			// With leader style 0 the frame goes straight to the click point with z set to 0, and
 			// no selected entity is used.
 			if (intLeaderStyle == 0)
@@ -169,84 +247,6 @@ namespace Interop.Office.Core
 						if (MyGtol == null)
 						{
 							MyGtol = (Gtol) swModel.InsertGtol();
-						}
-
-						// Indexes 0 to 13 pick the symbol. Any other index keeps the previous
-						// strGeoSymbol.
-						switch (g6.selIndex)
-						{
-							case 0:
-							{
-								strGeoSymbol = "<IGTOL-STRAIGHT>";
-							}
-								break;
-							case 1:
-							{
-								strGeoSymbol = "<IGTOL-FLAT>";
-							}
-								break;
-							case 2:
-							{
-								strGeoSymbol = "<IGTOL-CIRC>";
-							}
-								break;
-							case 3:
-							{
-								strGeoSymbol = "<IGTOL-CYL>";
-							}
-								break;
-							case 4:
-							{
-								strGeoSymbol = "<IGTOL-LPROF>";
-							}
-								break;
-							case 5:
-							{
-								strGeoSymbol = "<IGTOL-SPROF>";
-							}
-								break;
-							case 6:
-							{
-								strGeoSymbol = "<IGTOL-PARA>";
-							}
-								break;
-							case 7:
-							{
-								strGeoSymbol = "<IGTOL-PERP>";
-							}
-								break;
-							case 8:
-							{
-								strGeoSymbol = "<IGTOL-ANGULAR>";
-							}
-								break;
-							case 9:
-							{
-								strGeoSymbol = "<IGTOL-POSI>";
-							}
-								break;
-							case 10:
-							{
-								strGeoSymbol = "<IGTOL-CONC>";
-							}
-								break;
-							case 11:
-							{
-								strGeoSymbol = "<IGTOL-SYMMETRY>";
-							}
-								break;
-							case 12:
-							{
-								strGeoSymbol = "<IGTOL-SRUN>";
-							}
-								break;
-							case 13:
-							{
-								strGeoSymbol = "<IGTOL-TRUN>";
-							}
-								break;
-							default:
-								break;
 						}
 
 						// Same frame setup as the leader style 0 branch, except that the position
