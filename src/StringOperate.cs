@@ -29,7 +29,7 @@ namespace Interop.Office.Core
         /// </summary>
         internal static void Big5Convert(Form frm)
         {
-            if (frm == null || CultureInfo.CurrentCulture.TextInfo.ANSICodePage != 950)
+            if (CultureInfo.CurrentCulture.TextInfo.ANSICodePage != 950)
                 return;
 
             frm.Text = ToTraditional(frm.Text);
