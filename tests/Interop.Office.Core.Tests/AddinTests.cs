@@ -16,10 +16,7 @@ namespace Interop.Office.Core.Tests
         [Fact]
         public void APickedDimensionFillsThePageAndOkGivesItTheTolerance()
         {
-            SldWorks app = new SldWorks();
-            DrawingDoc doc = Ui.Drawing(25, 40);
-            Form frm = Ui.Start(app, doc);
-            try
+            Ui.Run((app, doc, frm) =>
             {
                 Assert.Equal("迈迪公差查询-轴偏差", frm.Text);
                 doc.Select(doc.Dimensions[0], false);
@@ -41,20 +38,13 @@ namespace Interop.Office.Core.Tests
                 doc.Select(doc.Dimensions[1], false);
                 Ui.Pump();
                 Assert.Null(Ui.Cell(frm, "40"));
-            }
-            finally
-            {
-                frm.Close();
-            }
+            }, 25, 40);
         }
 
         [Fact]
         public void OkOnAFitPageGivesTheDimensionTheHoleAndShaftFit()
         {
-            SldWorks app = new SldWorks();
-            DrawingDoc doc = Ui.Drawing(25);
-            Form frm = Ui.Start(app, doc);
-            try
+            Ui.Run((app, doc, frm) =>
             {
                 Ui.Page(frm, "基轴制配合");
                 doc.Select(doc.Dimensions[0], false);
@@ -65,43 +55,38 @@ namespace Interop.Office.Core.Tests
                 DimensionTolerance tol = Ui.Tolerance(doc, 0);
                 Assert.Equal(new object[] { "G7", "h6", 0.000028, 0.000007 },
                     new object[] { tol.GetHoleFitValue(), tol.GetShaftFitValue(), tol.GetMaxValue(), tol.GetMinValue() });
-            }
-            finally
-            {
-                frm.Close();
-            }
+            }, 25);
         }
 
         [Fact]
         public void SettingsChangeTheDecimalsAndTheCodeAndAreSaved()
         {
-            SldWorks app = new SldWorks();
-            DrawingDoc doc = Ui.Drawing(25);
-            Form frm = Ui.Start(app, doc);
             try
             {
-                Ui.Page(frm, "设置");
-                Ui.Find<ComboBox>(frm, c => true).SelectedItem = 4;
-                Ui.Find<CheckBox>(frm, c => true).Checked = false;
-                Settings.Default.Reload();
-                Assert.Equal(4, Settings.Default.Tolerance_iPrecision);
-                Assert.False(Settings.Default.Tolerance_bDisplayGCD);
+                Ui.Run((app, doc, frm) =>
+                {
+                    Ui.Page(frm, "设置");
+                    Ui.Find<ComboBox>(frm, c => true).SelectedItem = 4;
+                    Ui.Find<CheckBox>(frm, c => true).Checked = false;
+                    Settings.Default.Reload();
+                    Assert.Equal(4, Settings.Default.Tolerance_iPrecision);
+                    Assert.False(Settings.Default.Tolerance_bDisplayGCD);
 
-                Ui.Page(frm, "孔偏差");
-                doc.Select(doc.Dimensions[0], false);
-                Ui.Pump();
-                Ui.Click(Ui.Cell(frm, "JS7"));
-                Assert.NotNull(Ui.Cell(frm, "+0.0105"));
-                Assert.NotNull(Ui.Cell(frm, "-0.0105"));
+                    Ui.Page(frm, "孔偏差");
+                    doc.Select(doc.Dimensions[0], false);
+                    Ui.Pump();
+                    Ui.Click(Ui.Cell(frm, "JS7"));
+                    Assert.NotNull(Ui.Cell(frm, "+0.0105"));
+                    Assert.NotNull(Ui.Cell(frm, "-0.0105"));
 
-                Ui.PageOK(frm).PerformClick();
-                DimensionTolerance tol = Ui.Tolerance(doc, 0);
-                Assert.Equal(new object[] { (int)swTolType_e.swTolBILAT, "", "" },
-                    new object[] { tol.Type, tol.GetHoleFitValue(), tol.GetShaftFitValue() });
+                    Ui.PageOK(frm).PerformClick();
+                    DimensionTolerance tol = Ui.Tolerance(doc, 0);
+                    Assert.Equal(new object[] { (int)swTolType_e.swTolBILAT, "", "" },
+                        new object[] { tol.Type, tol.GetHoleFitValue(), tol.GetShaftFitValue() });
+                }, 25);
             }
             finally
             {
-                frm.Close();
                 Settings.Default.Reset();
             }
         }
@@ -109,10 +94,7 @@ namespace Interop.Office.Core.Tests
         [Fact]
         public void AClickWithoutLeaderPlacesTheChosenFrameThere()
         {
-            SldWorks app = new SldWorks();
-            DrawingDoc doc = Ui.Drawing(25);
-            Form frm = Ui.Start(app, doc);
-            try
+            Ui.Run((app, doc, frm) =>
             {
                 Ui.Page(frm, "形位公差");
                 Ui.List(frm, "平行度").SelectedIndex = 6;
@@ -126,20 +108,13 @@ namespace Interop.Office.Core.Tests
                 Annotation a = (Annotation)gtol.GetAnnotation();
                 Assert.Equal(new object[] { "<IGTOL-PARA>", "0.02", "A", 10.0, 20.0, 0 },
                     new object[] { gtol.Symbols[1][0], gtol.Values[1][0], gtol.Values[1][2], a.X, a.Y, a.GetLeaderCount() });
-            }
-            finally
-            {
-                frm.Close();
-            }
+            }, 25);
         }
 
         [Fact]
         public void APickedEdgeAndAClickPlaceAFrameWithALeaderAndTheArrowhead()
         {
-            SldWorks app = new SldWorks();
-            DrawingDoc doc = Ui.Drawing(25);
-            Form frm = Ui.Start(app, doc);
-            try
+            Ui.Run((app, doc, frm) =>
             {
                 Ui.Page(frm, "形位公差");
                 Ui.List(frm, "直引线").SelectedIndex = 1;
@@ -152,32 +127,28 @@ namespace Interop.Office.Core.Tests
                 Annotation a = (Annotation)Assert.Single(doc.Gtols).GetAnnotation();
                 Assert.Equal(new object[] { "EDGE", 1, 1, 3 },
                     new object[] { ((Entity)a.AttachedTo).Type, a.LeaderStyle, a.GetLeaderCount(), a.ArrowHeadStyle });
-            }
-            finally
-            {
-                frm.Close();
-            }
+            }, 25);
         }
 
         [Fact]
         public void OnATraditionalChineseSystemTheTextsTurnTraditional()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            SldWorks app = new SldWorks();
-            Form frm = Ui.Start(app, Ui.Drawing(25));
             try
             {
-                Assert.Equal("迈迪公差查询-轴偏差", frm.Text);
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-TW");
-                Ui.Page(frm, "基孔制配合");
-                Assert.Equal("邁迪公差查詢-基孔制配合", frm.Text);
-                Ui.Page(frm, "軸偏差");
-                Assert.NotNull(Ui.Find<Label>(frm, l => l.Text == "最後"));
+                Ui.Run((app, doc, frm) =>
+                {
+                    Assert.Equal("迈迪公差查询-轴偏差", frm.Text);
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-TW");
+                    Ui.Page(frm, "基孔制配合");
+                    Assert.Equal("邁迪公差查詢-基孔制配合", frm.Text);
+                    Ui.Page(frm, "軸偏差");
+                    Assert.NotNull(Ui.Find<Label>(frm, l => l.Text == "最後"));
+                }, 25);
             }
             finally
             {
                 Thread.CurrentThread.CurrentCulture = culture;
-                frm.Close();
             }
         }
     }

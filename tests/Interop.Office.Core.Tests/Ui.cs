@@ -73,16 +73,28 @@ namespace Interop.Office.Core.Tests
             return doc;
         }
 
-        /// <summary>The host connects the add-in and runs its command, with a drawing open.</summary>
-        internal static Form Start(SldWorks app, DrawingDoc doc)
+        /// <summary>
+        /// The host opens a drawing with the sizes, connects the add-in and runs its command; the
+        /// window is closed after the body.
+        /// </summary>
+        internal static void Run(Action<SldWorks, DrawingDoc, Form> body, params double[] sizes)
         {
+            SldWorks app = new SldWorks();
+            DrawingDoc doc = Drawing(sizes);
             app.ActivateDoc(doc);
             ToleranceAddin addin = new ToleranceAddin();
             addin.ConnectToSW(app, 0);
             addin.ShowTolerance();
             Form frm = Application.OpenForms.Cast<Form>().Last();
-            Pump();
-            return frm;
+            try
+            {
+                Pump();
+                body(app, doc, frm);
+            }
+            finally
+            {
+                frm.Close();
+            }
         }
 
         internal static void Page(Form frm, string name)
