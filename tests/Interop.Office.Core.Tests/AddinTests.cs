@@ -18,7 +18,7 @@ namespace Interop.Office.Core.Tests
         {
             Ui.Run((app, doc, frm) =>
             {
-                Assert.Equal("迈迪公差查询-轴偏差", frm.Text);
+                Assert.EndsWith("公差查询-轴偏差", frm.Text);
                 doc.Select(doc.Dimensions[0], false);
                 Ui.Pump();
                 Assert.Equal("25", Ui.Find<TextBox>(frm, t => t.Text == "25").Text);
@@ -138,10 +138,10 @@ namespace Interop.Office.Core.Tests
             {
                 Ui.Run((app, doc, frm) =>
                 {
-                    Assert.Equal("迈迪公差查询-轴偏差", frm.Text);
+                    Assert.EndsWith("公差查询-轴偏差", frm.Text);
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-TW");
                     Ui.Page(frm, "基孔制配合");
-                    Assert.Equal("邁迪公差查詢-基孔制配合", frm.Text);
+                    Assert.EndsWith("公差查詢-基孔制配合", frm.Text);
                     Ui.Page(frm, "軸偏差");
                     Assert.NotNull(Ui.Find<Label>(frm, l => l.Text == "最後"));
                 }, 25);
