@@ -90,12 +90,12 @@ namespace Interop.Office.Core
 		}
 
 		/// <summary>
-		/// Requires a dimension picked in the drawing. Pages 5 and 6 leave fit and deviations
-		/// empty.
+		/// Requires a dimension picked in the drawing and one of the pages 1 to 4. Pages 5 and 6
+		/// have no fit or deviations, so OK there leaves the dimension as it is.
 		/// </summary>
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			if (swDimension == null)
+			if (swDimension == null || idx > 4)
 				return;
 
 			var swDimTol = swDimension.Tolerance;

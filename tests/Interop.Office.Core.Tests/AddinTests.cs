@@ -83,6 +83,11 @@ namespace Interop.Office.Core.Tests
                     DimensionTolerance tol = Ui.Tolerance(doc, 0);
                     Assert.Equal(new object[] { (int)swTolType_e.swTolBILAT, "", "" },
                         new object[] { tol.Type, tol.GetHoleFitValue(), tol.GetShaftFitValue() });
+
+                    // The settings page has no deviations: the window's OK leaves the dimension as it is.
+                    Ui.Page(frm, "设置");
+                    ((Button)frm.Controls["btnOK"]).PerformClick();
+                    Assert.Equal(0.0000105, Ui.Tolerance(doc, 0).GetMaxValue(), 9);
                 }, 25);
             }
             finally
