@@ -11,7 +11,7 @@ namespace Interop.Office.Core
     {
         backMethod bm = new backMethod();
         StringOperate pString = new StringOperate();
-        DBMethod zzzzdbtool;
+        DBMethod dbTool;
         char[] cTrim = new char[] { '1', '2', '3', '4', '5', '6', '7', '8', '9', '0' };
         DataTable lastTB;
         string lastTbName = "";
@@ -42,19 +42,19 @@ namespace Interop.Office.Core
         /// 格式化偏差值
         private void txtSX_TextChanged(object sender, EventArgs e)
         {
-            TextBox cKX = (TextBox)sender;
+            TextBox txtSX = (TextBox)sender;
 
             // Setting Text fires this handler again; the added "+" or the "0" result stops the
             // repeat. Zero in any shown precision is written as a plain "0".
-            if ((cKX.Text)!=("") && (cKX.Text)!=("0") && !(cKX.Text.StartsWith("+")) && !(cKX.Text.StartsWith("-")))
+            if ((txtSX.Text)!=("") && (txtSX.Text)!=("0") && !(txtSX.Text.StartsWith("+")) && !(txtSX.Text.StartsWith("-")))
             {
-                if ((cKX.Text) == "0.0" || (cKX.Text) == "0.00" || (cKX.Text) == "0.000" || (cKX.Text) == "0.0000" ||
-                    (cKX.Text) == "-0.0" || (cKX.Text) == "-0.00" || (cKX.Text) == "-0.000"  || (cKX.Text) == "-0.0000" )
+                if ((txtSX.Text) == "0.0" || (txtSX.Text) == "0.00" || (txtSX.Text) == "0.000" || (txtSX.Text) == "0.0000" ||
+                    (txtSX.Text) == "-0.0" || (txtSX.Text) == "-0.00" || (txtSX.Text) == "-0.000"  || (txtSX.Text) == "-0.0000" )
                 {
-                    cKX.Text = "0";
+                    txtSX.Text = "0";
                 }
                 else
-                    cKX.Text = "+" + cKX.Text;
+                    txtSX.Text = "+" + txtSX.Text;
              }
         }
 
@@ -62,12 +62,12 @@ namespace Interop.Office.Core
         {
             get
             {
-                if (zzzzdbtool == null)
+                if (dbTool == null)
                 {
-                    zzzzdbtool = AllData.getDBMethod(dbnames.gb);
+                    dbTool = AllData.getDBMethod(dbnames.gb);
                 }
 
-                return zzzzdbtool;
+                return dbTool;
             }
         }
 
@@ -178,16 +178,16 @@ namespace Interop.Office.Core
             
             try
             {
-                string s8k = tBox.Text;
-                txtN.Text = s8k.ToUpper();
+                string sClass = tBox.Text;
+                txtN.Text = sClass.ToUpper();
                 // Derives the table suffix from the grade text: trailing digits are stripped and
                 // "K" is appended, so "JS7" gives "JSK" and "H11" gives "HK".
-                string s8sk = s8k.TrimEnd(cTrim).TrimEnd(cTrim).ToUpper() + "K";
+                string sTable = sClass.TrimEnd(cTrim).TrimEnd(cTrim).ToUpper() + "K";
                 // Drops the first letter, then any S, leaving the level digits: "JS7" gives "S7",
                 // then "7"; "H11" gives "11".
-                string s8sik = s8k.Substring(1).TrimStart('s','S');
-                int iLevel = Convert.ToInt16(s8sik);
-                string[] sValue = SearchFromTable(s8sk, iLevel, Convert.ToSingle(txtB.Text));
+                string sLevel = sClass.Substring(1).TrimStart('s','S');
+                int iLevel = Convert.ToInt16(sLevel);
+                string[] sValue = SearchFromTable(sTable, iLevel, Convert.ToSingle(txtB.Text));
                 if (sValue == null) return;
                 double dMAX = Convert.ToDouble(sValue[0]);
                 double dMIN = Convert.ToDouble(sValue[1]);

@@ -25,7 +25,7 @@ namespace Interop.Office.Core
         private StringOperate pString = new StringOperate();
         private char[] cTrim = new char[] { '1', '2', '3', '4', '5', '6', '7', '8', '9', '0' };
         private TextBox lastTxt = null;
-        private DBMethod zzzzdbtool;
+        private DBMethod dbTool;
         /// <summary>
         /// Which member of "H7/g6" is looked up: 0 the hole (or the only class), 1 the shaft.
         /// </summary>
@@ -180,29 +180,29 @@ namespace Interop.Office.Core
         {
             get
             {
-                if (zzzzdbtool == null)
+                if (dbTool == null)
                 {
-                    zzzzdbtool = AllData.getDBMethod(dbnames.gb);
+                    dbTool = AllData.getDBMethod(dbnames.gb);
                 }
 
-                return zzzzdbtool;
+                return dbTool;
             }
         }
 
         /// 格式化偏差值
         private void txtSX_TextChanged(object sender, EventArgs e)
         {
-            TextBox cKX = (TextBox)sender;
+            TextBox txtSX = (TextBox)sender;
 
             // As on the hole page: "+" before a positive value, a plain "0" for zero.
-            if ((cKX.Text)!=("") && (cKX.Text)!=("0") && !(cKX.Text.StartsWith("+")) && !(cKX.Text.StartsWith("-")))
+            if ((txtSX.Text)!=("") && (txtSX.Text)!=("0") && !(txtSX.Text.StartsWith("+")) && !(txtSX.Text.StartsWith("-")))
             {
-                if ((cKX.Text) == "0.0" || (cKX.Text) == "0.00" || (cKX.Text) == "0.000" || (cKX.Text) == "0.0000")
+                if ((txtSX.Text) == "0.0" || (txtSX.Text) == "0.00" || (txtSX.Text) == "0.000" || (txtSX.Text) == "0.0000")
                 {
-                    cKX.Text = "0";
+                    txtSX.Text = "0";
                 }
                 else
-                    cKX.Text = "+" + cKX.Text;
+                    txtSX.Text = "+" + txtSX.Text;
             }
         }
 
