@@ -32,8 +32,7 @@ namespace Interop.Office.Core
                     if (c1.Text.Length > 0)
                     {
                         // 将字母转为大写
-                        string stxt = c1.Text;
-                        c1.Text = stxt.ToUpper();
+                        c1.Text = c1.Text.ToUpper();
                     }
                 }
             }

@@ -262,76 +262,63 @@ namespace Interop.Office.Core
 						var swAnnotation = (Annotation) MyGtol.GetAnnotation();
 
 						swAnnotation.SetLeader3(intLeaderStyle, intLeaderSide, false, bIsPerpen, bIsAllaround, false);
-						string iCount = swAnnotation.GetLeaderCount().ToString();
 
-						int iArrowStyle = 0;
 						// The page's arrow index is passed straight through as the style. Indexes
 						// outside 0 to 10 leave the arrow unchanged.
 						switch (g6.selArrowIndex)
 						{
 							case 0:
 							{
-								iArrowStyle = 0;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 0);
 							}
 								break;
 							case 1:
 							{
-								iArrowStyle = 1;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 1);
 							}
 								break;
 							case 2:
 							{
-								iArrowStyle = 2;
-								iCount = swAnnotation.SetArrowHeadStyleAtIndex(-1, 2).ToString();
+								swAnnotation.SetArrowHeadStyleAtIndex(-1, 2);
 							}
 								break;
 							case 3:
 							{
-								iArrowStyle = 3;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 3);
 							}
 								break;
 							case 4:
 							{
-								iArrowStyle = 4;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 4);
 							}
 								break;
 							case 5:
 							{
-								iArrowStyle = 5;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 5);
 							}
 								break;
 							case 6:
 							{
-								iArrowStyle = 6;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 6);
 							}
 								break;
 							case 7:
 							{
-								iArrowStyle = 7;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 7);
 							}
 								break;
 							case 8:
 							{
-								iArrowStyle = 8;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 8);
 							}
 								break;
 							case 9:
 							{
-								iArrowStyle = 9;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 9);
 							}
 								break;
 							case 10:
 							{
-								iArrowStyle = 10;
 								swAnnotation.SetArrowHeadStyleAtIndex(-1, 10);
 							}
 								break;

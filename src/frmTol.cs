@@ -144,7 +144,7 @@ namespace Interop.Office.Core
 						swDimTol.SetFitValues(sArrayTag[0], sArrayTag[1]);
 					}
 
-					swDimTol.FitDisplayStyle = (int)iFitTolDisplay;
+					swDimTol.FitDisplayStyle = iFitTolDisplay;
 				}
 
 				if (bDisplayTolerance)
@@ -177,7 +177,7 @@ namespace Interop.Office.Core
 				up /= 1000;
 				lw /= 1000;
 				swDimTol.ShowParenthesis = bDisplayParenthesis;
-				bool resultok = swDimTol.SetValues(lw, up);
+				swDimTol.SetValues(lw, up);
 				int decimalDisplayStyle = -1;
 				if (swDisplayDimension != null)
 				{
